@@ -1,0 +1,25 @@
+namespace GaltaNia.Native{
+    using System = global::System;
+
+    #pragma warning disable 108 // Présence potentielle du conflit de nom pour le nouveau membre.
+    #pragma warning disable 612 // Type ou membre est obsolète
+    #pragma warning disable 649 // Le champ ne reçoit jamais jamais de valeur
+    #pragma warning disable 1591 // Mauvais commentaires XML - mémorandum de suppression au cas où xml de documentation n'était pas généré
+
+    /// <summary>Kategorisierung des Fahrzeugs</summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class Fahrzeuggruppe : GaltaNia.Native.Gegenstand 
+    {
+
+        [Newtonsoft.Json.JsonProperty("bezeichnung", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string? Bezeichnung { get; set; } = default!;
+
+        [Newtonsoft.Json.JsonProperty("nummer", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string? Nummer { get; set; } = default!;
+
+        [Newtonsoft.Json.JsonProperty("wagniskennziffer", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<string>? Wagniskennziffer { get; set; } = default!;
+    
+    }
+
+}

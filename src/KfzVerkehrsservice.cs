@@ -1,0 +1,18 @@
+#pragma warning disable // Disable all warnings
+
+namespace GaltaNia.Native
+{
+	using System = global::System;
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+	public class KfzVerkehrsservice : ElementarproduktKraftfahrt 
+	{
+			[Newtonsoft.Json.JsonProperty("anzahlVersicherteFahrzeuge", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+			public int? AnzahlVersicherteFahrzeuge { get; set; }
+	
+			[Newtonsoft.Json.JsonProperty("versichertesFahrzeug", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+			public System.Collections.Generic.ICollection<VersichertesFahrzeug> VersichertesFahrzeug { get; set; } = null;
+	
+	}
+}
+#pragma warning restore  // Enable all warnings

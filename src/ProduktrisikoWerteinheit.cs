@@ -1,0 +1,99 @@
+namespace GaltaNia.Native
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public enum ProduktrisikoWerteinheit
+    {
+        [System.Runtime.Serialization.EnumMember(Value = @"01")]
+        _01 = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"02")]
+        _02 = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"03")]
+        _03 = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"04")]
+        _04 = 3,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"05")]
+        _05 = 4,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"10")]
+        _10 = 5,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"11")]
+        _11 = 6,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"20")]
+        _20 = 7,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"21")]
+        _21 = 8,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"30")]
+        _30 = 9,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"31")]
+        _31 = 10,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"32")]
+        _32 = 11,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"33")]
+        _33 = 12,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"34")]
+        _34 = 13,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"40")]
+        _40 = 14,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"41")]
+        _41 = 15,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"50")]
+        _50 = 16,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"51")]
+        _51 = 17,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"52")]
+        _52 = 18,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"53")]
+        _53 = 19,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"54")]
+        _54 = 20,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"56")]
+        _56 = 21,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"60")]
+        _60 = 22,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"61")]
+        _61 = 23,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"62")]
+        _62 = 24,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"63")]
+        _63 = 25,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"70")]
+        _70 = 26,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"71")]
+        _71 = 27,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"72")]
+        _72 = 28,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"80")]
+        _80 = 29,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"81")]
+        _81 = 30,
+    }
+}

@@ -12,11 +12,11 @@
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using System = global::System;
 using System.Collections.Generic;
 
 namespace GaltaNia.Native
 {
+    using System = global::System;
     #region PKW
 
     /// <summary>

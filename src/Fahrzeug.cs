@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace GaltaNia.Native
 {
+    using System = global::System;
     /// <summary>
     /// Daten zum Fahrzeug.
     /// </summary>

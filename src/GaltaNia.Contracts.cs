@@ -1,9 +1,9 @@
-using System = global::System;
 
 #nullable enable
 
 namespace GaltaNia.Native
 {
+    using System = global::System;
     /// <summary>
     /// Eine CT-Provision-Transaktion
     /// </summary>

@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace GaltaNia.Native
 {
+    using System = global::System;
     [Newtonsoft.Json.JsonConverter(typeof(JsonInheritanceConverter), "type")]
     [JsonInheritanceAttribute("SaldoAbrechnung", typeof(SaldoAbrechnung))]
     [JsonInheritanceAttribute("AbrechnungspostenAllgemein", typeof(AbrechnungspostenAllgemein))]

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
@@ -6,6 +5,7 @@ using System.CodeDom.Compiler;
 
 namespace GaltaNia.Native
 {
+    using System = global::System;
     /// <summary>
     /// Einstufung von Gentechnischen Anlagen bzw. Tätigkeiten in Gewächshäusern
     /// </summary>

@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace GaltaNia.Native
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public partial class LKWNutzung
     {

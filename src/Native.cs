@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -6,6 +5,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 namespace GaltaNia.Native
 {
+    using System = global::System;
 #pragma warning disable // Disable all warnings
 
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]

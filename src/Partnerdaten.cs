@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace GaltaNia.Native
 {
+    using System = global::System;
     /// <summary>
     /// This is an entry in Partner.ZusaetzlichePartnerdaten and carries aid and tax data. Every
     /// value is nullable, so a value that was not sent is left out on write and is not turned into

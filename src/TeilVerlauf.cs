@@ -2,7 +2,6 @@ namespace GaltaNia.Native
 {
     using System.Collections.Generic;
     using System.Text.Json.Serialization;
-    using GaltaNia.Native.Anfrage;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]

@@ -25,7 +25,7 @@ public class ModelTests
 
         Assert.IsType<Neuwert>(wert);
         Assert.Equal(1200.5, wert!.Betrag);
-        Assert.Equal(GeldwertWaehrung.EUR, wert.Waehrung);
+        Assert.Equal(BetragWaehrung.EUR, wert.Waehrung);
     }
 
     [Fact]

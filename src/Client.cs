@@ -22,11 +22,11 @@ public class Client
     /// </summary>
     public bool ReadResponseAsString { get; set; }
 
-    public Task<ICollection<string>> ListAsync(int limit) => GetAsync<ICollection<string>>($"transfers?limit={limit}");
+    public Task<ICollection<string>> ListAsync(int limit) => GetObjectAsync<ICollection<string>>($"transfers?limit={limit}");
 
-    public Task<TransferResponse> GetAsync(string id) => GetAsync<TransferResponse>("transfers/" + Uri.EscapeDataString(id));
+    public Task<TransferResponse> GetAsync(string id) => GetObjectAsync<TransferResponse>("transfers/" + Uri.EscapeDataString(id));
 
-    private async Task<T> GetAsync<T>(string path, CancellationToken cancellationToken = default)
+    private async Task<T> GetObjectAsync<T>(string path, CancellationToken cancellationToken = default)
     {
         using var response = await _httpClient.GetAsync(_baseUrl + path, cancellationToken).ConfigureAwait(false);
         response.EnsureSuccessStatusCode();

@@ -8,6 +8,7 @@ public static class UrlHelper
 
         // Remove empty or null parts
         parts = parts.Where(part => !string.IsNullOrEmpty(part)).ToArray();
+        if (parts.Length == 0) return string.Empty;
 
         // The scheme is detached before joining and restored at the end, so its "//" is not
         // collapsed.

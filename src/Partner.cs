@@ -17,7 +17,7 @@ namespace GaltaNia.Native
         /// This backing store stays null until AdditionalProperties is first read, so a Partner
         /// that never sees unknown fields allocates no dictionary.
         /// </summary>
-        private global::System.Collections.Generic.IDictionary<string, object> _ADDITIONALPROPERTIES;
+        private global::System.Collections.Generic.IDictionary<string, object> _additionalProperties;
     
         /// <summary>
     	/// Anrede des Partners
@@ -29,8 +29,8 @@ namespace GaltaNia.Native
             // The getter and setter only pass the value through, and null means the salutation was
             // not sent. With NullValueHandling.Ignore, a null value is left out of the output and
             // is not written as "anrede": null.
-            get { return ANREDE; }
-            set { ANREDE = value; }
+            get { return _anrede; }
+            set { _anrede = value; }
         }
 
         /// <summary>
@@ -45,8 +45,8 @@ namespace GaltaNia.Native
             // The dictionary is created on first access, so callers can add keys without a null
             // check. Assigning null with the setter resets it, and the next read then hands back a
             // new empty dictionary.
-            get { return _ADDITIONALPROPERTIES ?? (_ADDITIONALPROPERTIES = new global::System.Collections.Generic.Dictionary<string, object>()); }
-            set { _ADDITIONALPROPERTIES = value; }
+            get { return _additionalProperties ?? (_additionalProperties = new global::System.Collections.Generic.Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
         }
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace GaltaNia.Native
         /// twice.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private PartnerAnrede? ANREDE;
+        private PartnerAnrede? _anrede;
     
         /// <summary>
     	/// Name des Partners - Bei Personen der Nachname
@@ -94,15 +94,15 @@ namespace GaltaNia.Native
         {
             // A nullable bool keeps three states apart: not sent (null), false and true. A missing
             // field must not be read as false.
-            get { return VORSTEUERABZUGSBERECHTIGT; }
-            set { VORSTEUERABZUGSBERECHTIGT = value; }
+            get { return _vorsteuerabzugsberechtigt; }
+            set { _vorsteuerabzugsberechtigt = value; }
         }
         
         /// <summary>
         /// Only the property is shown in the debugger, so the value is not listed twice.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private bool? VORSTEUERABZUGSBERECHTIGT;
+        private bool? _vorsteuerabzugsberechtigt;
     
         /// <summary>
     	/// Partner-ID mit Patner und Gruppenvertaragspartner eindeutiger Suchschlüssel

@@ -12,7 +12,7 @@ namespace GaltaNia.Native
         /// <summary>
         /// This stays null until AdditionalProperties is first read.
         /// </summary>
-        private global::System.Collections.Generic.IDictionary<string, object> _ADDITIONALPROPERTIES;
+        private global::System.Collections.Generic.IDictionary<string, object> _additionalProperties;
 
         /// <summary>
         /// Unknown address fields are kept here on read and written back unchanged on output.
@@ -22,8 +22,8 @@ namespace GaltaNia.Native
         {
             // The dictionary is created lazily on first read. Setting null makes the next read
             // return a new empty dictionary.
-            get { return _ADDITIONALPROPERTIES ?? (_ADDITIONALPROPERTIES = new global::System.Collections.Generic.Dictionary<string, object>()); }
-            set { _ADDITIONALPROPERTIES = value; }
+            get { return _additionalProperties ?? (_additionalProperties = new global::System.Collections.Generic.Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
         }
     
         /// <summary>
@@ -36,15 +36,15 @@ namespace GaltaNia.Native
             // StringEnumConverter writes the enum member name rather than its number. A JSON
             // string that matches no PartneranschriftLand member makes deserialization throw, and
             // it is not kept as unknown data.
-            get { return LAND; }
-            set { LAND = value; }
+            get { return _land; }
+            set { _land = value; }
         }
         
         /// <summary>
         /// Only the property is shown in the debugger.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private PartneranschriftLand? LAND;
+        private PartneranschriftLand? _land;
     
         /// <summary>
     	/// Art der Anschrift: - 0 = in Datei angelegte Kundenanschrift - 1 = in Datei angelegte Postfachanschrift - 3 = in Datei angelegte Zustellungsanschrift - 4 = in Datei angelegte Geschäftssitz - 5 = in Datei angelegte Fahrschul-/Schifffahrtsschul - 6 = in Datei angelegte Unternehmensanschrift - 7 = Geschäftssitz falls es sich bei der Rolle VN um eine Unternehmung handelt
@@ -55,15 +55,15 @@ namespace GaltaNia.Native
         {
             // The codes listed in the summary reach the JSON as enum member names through
             // StringEnumConverter. A code that is not in PartneranschriftArtID fails on read.
-            get { return ARTID; }
-            set { ARTID = value; }
+            get { return _artID; }
+            set { _artID = value; }
         }
         
         /// <summary>
         /// Only the property is shown in the debugger.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private PartneranschriftArtID? ARTID;
+        private PartneranschriftArtID? _artID;
 
         /// <summary>
     	/// Adresstyp
@@ -74,15 +74,15 @@ namespace GaltaNia.Native
         {
             // null means no address type was sent. The property is then left out of the output,
             // with no default value written.
-            get { return ADRESSTYP; }
-            set { ADRESSTYP = value; }
+            get { return _adresstyp; }
+            set { _adresstyp = value; }
         }
         
         /// <summary>
         /// Only the property is shown in the debugger.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private PartneranschriftAdresstyp? ADRESSTYP;
+        private PartneranschriftAdresstyp? _adresstyp;
     
         /// <summary>
     	/// Straße
@@ -115,15 +115,15 @@ namespace GaltaNia.Native
         public bool? BevorzugteKorrespondenzanschrift
         {
             // null means no preference was sent, and it is kept apart from an explicit false.
-            get { return BEVORZUGTEKORRESPONDENZANSCHRIFT; }
-            set { BEVORZUGTEKORRESPONDENZANSCHRIFT = value; }
+            get { return _bevorzugteKorrespondenzanschrift; }
+            set { _bevorzugteKorrespondenzanschrift = value; }
         }
         
         /// <summary>
         /// Only the property is shown in the debugger.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private bool? BEVORZUGTEKORRESPONDENZANSCHRIFT;
+        private bool? _bevorzugteKorrespondenzanschrift;
     
         /// <summary>
     	/// Landname, wenn dieser vom Partner übermittelt wird.

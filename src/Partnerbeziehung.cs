@@ -15,7 +15,7 @@ namespace GaltaNia.Native
         /// <summary>
         /// This stays null until AdditionalProperties is first read.
         /// </summary>
-        private global::System.Collections.Generic.IDictionary<string, object> _ADDITIONALPROPERTIES;
+        private global::System.Collections.Generic.IDictionary<string, object> _additionalProperties;
 
         /// <summary>
         /// Unknown members of the relationship kind are kept here and written back on output.
@@ -25,8 +25,8 @@ namespace GaltaNia.Native
         {
             // The dictionary is created lazily. Setting null makes the next read return a new
             // empty one.
-            get { return _ADDITIONALPROPERTIES ?? (_ADDITIONALPROPERTIES = new global::System.Collections.Generic.Dictionary<string, object>()); }
-            set { _ADDITIONALPROPERTIES = value; }
+            get { return _additionalProperties ?? (_additionalProperties = new global::System.Collections.Generic.Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace GaltaNia.Native
         /// <summary>
         /// This stays null until AdditionalProperties is first read.
         /// </summary>
-        private global::System.Collections.Generic.IDictionary<string, object> _ADDITIONALPROPERTIES;
+        private global::System.Collections.Generic.IDictionary<string, object> _additionalProperties;
 
         /// <summary>
         /// Unknown fields of the relationship entry are kept here across a round trip.
@@ -22,8 +22,8 @@ namespace GaltaNia.Native
         {
             // The dictionary is created lazily, and assigning null resets it to a new empty one on
             // the next read.
-            get { return _ADDITIONALPROPERTIES ?? (_ADDITIONALPROPERTIES = new global::System.Collections.Generic.Dictionary<string, object>()); }
-            set { _ADDITIONALPROPERTIES = value; }
+            get { return _additionalProperties ?? (_additionalProperties = new global::System.Collections.Generic.Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
         }
 
         /// <summary>

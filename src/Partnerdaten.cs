@@ -19,15 +19,15 @@ namespace GaltaNia.Native
         {
             // The enum travels as its member name. A string outside PartnerdatenBeruecksichtigtAls
             // makes reading throw.
-            get { return BERUECKSICHTIGTALS; }
-            set { BERUECKSICHTIGTALS = value; }
+            get { return _beruecksichtigtAls; }
+            set { _beruecksichtigtAls = value; }
         }
 
         /// <summary>
         /// Only the property is shown in the debugger.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Nullable<PartnerdatenBeruecksichtigtAls> BERUECKSICHTIGTALS;
+        private System.Nullable<PartnerdatenBeruecksichtigtAls> _beruecksichtigtAls;
     
         /// <summary>
     	/// Beihilfeträger
@@ -37,15 +37,15 @@ namespace GaltaNia.Native
         public PartnerdatenBeihilfetraeger? Beihilfetraeger
         {
             // The enum travels as its member name, and unknown names fail on read.
-            get { return BEIHILFETRAEGER; }
-            set { BEIHILFETRAEGER = value; }
+            get { return _beihilfetraeger; }
+            set { _beihilfetraeger = value; }
         }
         
         /// <summary>
         /// Only the property is shown in the debugger.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private PartnerdatenBeihilfetraeger? BEIHILFETRAEGER;
+        private PartnerdatenBeihilfetraeger? _beihilfetraeger;
     
         /// <summary>
     	/// Versichertennummer im Beihilfeträger
@@ -58,7 +58,7 @@ namespace GaltaNia.Native
         /// range, so any double is accepted, including negative values.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Nullable<double> BEIHILFESATZAMBULANT;
+        private System.Nullable<double> _beihilfesatzAmbulant;
     
         /// <summary>
     	/// Beihilfesatz für ambulante HK-Leistungen
@@ -67,15 +67,15 @@ namespace GaltaNia.Native
         public double? BeihilfesatzAmbulant
         {
             // This passes the value through without rounding or any check on its range.
-            get { return BEIHILFESATZAMBULANT; }
-            set { BEIHILFESATZAMBULANT = value; }
+            get { return _beihilfesatzAmbulant; }
+            set { _beihilfesatzAmbulant = value; }
         }
         
         /// <summary>
         /// This is nullable for the same reason as the outpatient rate.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Nullable<double> BEIHILFESATZSTATIONAER;
+        private System.Nullable<double> _beihilfesatzStationaer;
     
         /// <summary>
     	/// Beihilfesatz für stationäre HK-Leistungen
@@ -84,15 +84,15 @@ namespace GaltaNia.Native
         public double? BeihilfesatzStationaer
         {
             // This passes the value through without any check.
-            get { return BEIHILFESATZSTATIONAER; }
-            set { BEIHILFESATZSTATIONAER = value; }
+            get { return _beihilfesatzStationaer; }
+            set { _beihilfesatzStationaer = value; }
         }
         
         /// <summary>
         /// This is nullable for the same reason as the other aid rates.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Nullable<double> BEIHILFESATZZAHN;
+        private System.Nullable<double> _beihilfesatzZahn;
     
         /// <summary>
     	/// Beihilfesatz für Zahnleistungen
@@ -101,8 +101,8 @@ namespace GaltaNia.Native
         public double? BeihilfesatzZahn
         {
             // This passes the value through without any check.
-            get { return BEIHILFESATZZAHN; }
-            set { BEIHILFESATZZAHN = value; }
+            get { return _beihilfesatzZahn; }
+            set { _beihilfesatzZahn = value; }
         }
         
         /// <summary>
@@ -110,7 +110,7 @@ namespace GaltaNia.Native
         /// Negative values are not rejected here.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Nullable<int> ANZAHLBERUECKSICHTIGUNGSFAEHIGERKINDER;
+        private System.Nullable<int> _anzahlBeruecksichtigungsfaehigerKinder;
     
         /// <summary>
     	/// Anzahl berücksichtigungsfähiger Kinder
@@ -120,15 +120,15 @@ namespace GaltaNia.Native
         {
             // This passes the value through. A JSON number with a fraction or one outside the int
             // range fails on read.
-            get { return ANZAHLBERUECKSICHTIGUNGSFAEHIGERKINDER; }
-            set { ANZAHLBERUECKSICHTIGUNGSFAEHIGERKINDER = value; }
+            get { return _anzahlBeruecksichtigungsfaehigerKinder; }
+            set { _anzahlBeruecksichtigungsfaehigerKinder = value; }
         }
         
         /// <summary>
         /// A nullable bool keeps "not sent" apart from an explicit false.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private bool? ERGAENZUNGWAHLLEISTUNGEN;
+        private bool? _ergaenzungWahlleistungen;
     
         /// <summary>
     	/// Ergänzung Kostenübernahme für Wahlleistungen bei PKV
@@ -137,15 +137,15 @@ namespace GaltaNia.Native
         public bool? ErgaenzungWahlleistungen
         {
             // This passes the value through.
-            get { return ERGAENZUNGWAHLLEISTUNGEN; }
-            set { ERGAENZUNGWAHLLEISTUNGEN = value; }
+            get { return _ergaenzungWahlleistungen; }
+            set { _ergaenzungWahlleistungen = value; }
         }
         
         /// <summary>
         /// null means no statement was sent, which is not the same as false.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private bool? WIDERSPRUCHABFRAGEFINANZBEHOERDEN;
+        private bool? _widerspruchAbfrageFinanzbehoerden;
     
         /// <summary>
     	/// Widerspruch zur Abfrage von Stammdaten bei Finanzbehörden
@@ -154,15 +154,15 @@ namespace GaltaNia.Native
         public bool? WiderspruchAbfrageFinanzbehoerden
         {
             // This passes the value through.
-            get { return WIDERSPRUCHABFRAGEFINANZBEHOERDEN; }
-            set { WIDERSPRUCHABFRAGEFINANZBEHOERDEN = value; }
+            get { return _widerspruchAbfrageFinanzbehoerden; }
+            set { _widerspruchAbfrageFinanzbehoerden = value; }
         }
         
         /// <summary>
         /// null means no statement was sent, which is not the same as false.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private bool? WIDERSPRUCHVORSORGEZUSCHLAG;
+        private bool? _widerspruchVorsorgezuschlag;
     
         /// <summary>
     	/// Widerspruch zu Vorsorgezuschlag
@@ -171,15 +171,15 @@ namespace GaltaNia.Native
         public bool? WiderspruchVorsorgezuschlag
         {
             // This passes the value through.
-            get { return WIDERSPRUCHVORSORGEZUSCHLAG; }
-            set { WIDERSPRUCHVORSORGEZUSCHLAG = value; }
+            get { return _widerspruchVorsorgezuschlag; }
+            set { _widerspruchVorsorgezuschlag = value; }
         }
         
         /// <summary>
         /// Only the property is shown in the debugger.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private PartnerdatenPersonenstatus? PERSONENSTATUS;
+        private PartnerdatenPersonenstatus? _personenstatus;
     
         /// <summary>
     	/// Personenstatus in der Krankenversicherung. Wird in der Reiseversicherung und zur Abrechnung bei Beihilfeträgern verwendet
@@ -189,15 +189,15 @@ namespace GaltaNia.Native
         public PartnerdatenPersonenstatus? Personenstatus
         {
             // The enum travels as its member name, and an unknown name fails on read.
-            get { return PERSONENSTATUS; }
-            set { PERSONENSTATUS = value; }
+            get { return _personenstatus; }
+            set { _personenstatus = value; }
         }
         
         /// <summary>
         /// Only the property is shown in the debugger.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private PartnerdatenBeihilfestatus? BEIHILFESTATUS;
+        private PartnerdatenBeihilfestatus? _beihilfestatus;
     
         /// <summary>
     	/// Beihilfestatus
@@ -207,8 +207,8 @@ namespace GaltaNia.Native
         public PartnerdatenBeihilfestatus? Beihilfestatus
         {
             // The enum travels as its member name, and an unknown name fails on read.
-            get { return BEIHILFESTATUS; }
-            set { BEIHILFESTATUS = value; }
+            get { return _beihilfestatus; }
+            set { _beihilfestatus = value; }
         }
     
         /// <summary>

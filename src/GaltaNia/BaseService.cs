@@ -28,9 +28,7 @@ public class BaseService
         // is created.
         var settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.None };
 
-        var R = JsonConvert.DeserializeObject<T>(responseBody, settings);
-
-        return R;
+        return JsonConvert.DeserializeObject<T>(responseBody, settings);
 
     }
 

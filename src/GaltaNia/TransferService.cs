@@ -46,8 +46,7 @@ public class TokenService
             // Case-insensitive matching lets "access_token" in the response bind to
             // Token.Access_token.
             var options = new JsonSerializerOptions() { PropertyNameCaseInsensitive = true };
-            var token = JsonSerializer.Deserialize<Token>(responseContent, options);
-            return token;
+            return JsonSerializer.Deserialize<Token>(responseContent, options);
         }
         else
         {

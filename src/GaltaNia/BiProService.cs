@@ -22,20 +22,20 @@ public class BiProService : BaseService
     /// <summary>
     /// A null OTP registers under "weak"; any other value, even empty, registers under "otp".
     /// </summary>
-    public async Task Register(JsonContent p, string? OTP)
+    public async Task Register(JsonContent zugangsdaten, string? OTP)
     {
-        await Register(OTP is null ? "weak" : "otp", p);
+        await Register(OTP is null ? "weak" : "otp", zugangsdaten);
     }
     /// <summary>
     /// This overload posts to "zugangsdaten/zertifikat".
     /// </summary>
-    public async Task Register(JsonContent p)
+    public async Task Register(JsonContent zugangsdaten)
     {
-        await Register("zertifikat", p);
+        await Register("zertifikat", zugangsdaten);
     }
-    private async Task Register(string extUrl, JsonContent p)
+    private async Task Register(string extUrl, JsonContent zugangsdaten)
     {
-        await Post("zugangsdaten/" + extUrl, p);
+        await Post("zugangsdaten/" + extUrl, zugangsdaten);
     }
 
     /// <summary>
